@@ -23,5 +23,4 @@ namespace Autodesk.AEC.Interop.UIBase
         [ComConversionLoss]
         Autodesk.AutoCAD.Interop.Common.AcadDatabase Database { get; }
     }
-    // this ends the reconstructed interface IAecBaseDocument
 }

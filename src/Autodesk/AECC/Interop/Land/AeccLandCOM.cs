@@ -52,7 +52,6 @@ namespace Autodesk.AECC.Interop.Land
 	}
 
 
-	// this begins the reconstructed interface IAeccDatabase
 	[Guid("E932003A-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
 	[ComImport()]
@@ -94,9 +93,7 @@ namespace Autodesk.AECC.Interop.Land
 		[ComConversionLoss]
 		AeccUserDefinedPropertyClassifications ParcelUserDefinedPropertyClassifications { get; }
 	}
-	// this ends the reconstructed interface IAeccDatabase
 
-	// this begins the reconstructed interface IAeccLabelStyles
 	[Guid("E9320073-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
 	[ComImport()]
@@ -119,9 +116,7 @@ namespace Autodesk.AECC.Interop.Land
 		[ComConversionLoss]
 		get; }
 	}
-	// this ends the reconstructed interface IAeccLabelStyles
 
-	// this begins the reconstructed interface IAeccParcel
 	[Guid("E93202AA-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
 	[ComImport()]
@@ -216,9 +211,7 @@ namespace Autodesk.AECC.Interop.Land
 		[ComConversionLoss]
 		void SetUserDefinedPropertyValue([In, MarshalAs(UnmanagedType.Struct)] object userDefinedProperty, [In, MarshalAs(UnmanagedType.Struct)] object newValue);
 	}
-	// this ends the reconstructed interface IAeccParcel
 
-	// this begins the reconstructed interface IAeccParcelLoop
 	[Guid("E93202A8-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
 	[ComImport()]
@@ -241,9 +234,7 @@ namespace Autodesk.AECC.Interop.Land
 		[DispId(10057400)]
 		int Count { get; }
 	}
-	// this ends the reconstructed interface IAeccParcelLoop
 
-	// this begins the reconstructed interface IAeccParcelSegment
 	[Guid("E93202A1-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
 	[ComImport()]
@@ -271,9 +262,7 @@ namespace Autodesk.AECC.Interop.Land
 		[ComConversionLoss]
 		AeccParcelSegmentLabels SegmentLabels { get; }
 	}
-	// this ends the reconstructed interface IAeccParcelSegment
 
-	// this begins the reconstructed interface IAeccParcelSegmentCurve
 	[Guid("E93202A6-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
 	[ComImport()]
@@ -297,9 +286,7 @@ namespace Autodesk.AECC.Interop.Land
 		[DispId(10049801)]
 		double Bulge { get; }
 	}
-	// this ends the reconstructed interface IAeccParcelSegmentCurve
 
-	// this begins the reconstructed interface IAeccParcelSegmentElement
 	[Guid("E93202A0-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
 	[ComImport()]
@@ -310,9 +297,7 @@ namespace Autodesk.AECC.Interop.Land
 		[ComConversionLoss]
 		AeccParcelSegment ParcelSegment { get; }
 	}
-	// this ends the reconstructed interface IAeccParcelSegmentElement
 
-	// this begins the reconstructed interface IAeccParcelSegmentLabels
 	[DefaultMember("Item")]
 	[Guid("E9320483-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
@@ -322,9 +307,7 @@ namespace Autodesk.AECC.Interop.Land
 		[DispId(10059801)]
 		int Count { get; }
 	}
-	// this ends the reconstructed interface IAeccParcelSegmentLabels
 
-	// this begins the reconstructed interface IAeccParcelSegmentLine
 	[Guid("E93202A5-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
 	[ComImport()]
@@ -343,9 +326,7 @@ namespace Autodesk.AECC.Interop.Land
 		[DispId(10048904)]
 		double EndY { get; }
 	}
-	// this ends the reconstructed interface IAeccParcelSegmentLine
 
-	// this begins the reconstructed interface IAeccParcelSegments
 	[Guid("E93202A7-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
 	[ComImport()]
@@ -359,9 +340,7 @@ namespace Autodesk.AECC.Interop.Land
 		[DispId(10049906)]
 		int Count { get; }
 	}
-	// this ends the reconstructed interface IAeccParcelSegments
 
-	// this begins the reconstructed interface IAeccParcelStyles
 	[Guid("E93202AD-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
 	[ComImport()]
@@ -381,9 +360,7 @@ namespace Autodesk.AECC.Interop.Land
 		[ComConversionLoss]
 		get; }
 	}
-	// this ends the reconstructed interface IAeccParcelStyles
 
-	// this begins the reconstructed interface IAeccParcels
 	[DefaultMember("Item")]
 	[Guid("E93202AB-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
@@ -407,9 +384,7 @@ namespace Autodesk.AECC.Interop.Land
 		[ComConversionLoss]
 		AeccParcelsProperties Properties { get; }
 	}
-	// this ends the reconstructed interface IAeccParcels
 
-	// this begins the reconstructed interface IAeccPoint
 	[Guid("E93202AE-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
 	[ComImport()]
@@ -426,9 +401,7 @@ namespace Autodesk.AECC.Interop.Land
 			set;
 		}
 	}
-	// this ends the reconstructed interface IAeccPoint
 
-	// this begins the reconstructed interface IAeccSettingsCoordinateSystem
 	[Guid("E9320324-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
 	[ComImport()]
@@ -449,9 +422,7 @@ namespace Autodesk.AECC.Interop.Land
 			set;
 		}
 	}
-	// this ends the reconstructed interface IAeccSettingsCoordinateSystem
 
-	// this begins the reconstructed interface IAeccSettingsDrawing
 	[Guid("E9320340-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
 	[ComImport()]
@@ -466,9 +437,7 @@ namespace Autodesk.AECC.Interop.Land
 		[ComConversionLoss]
 		AeccSettingsTransformation TransformationSettings { get; }
 	}
-	// this ends the reconstructed interface IAeccSettingsDrawing
 
-	// this begins the reconstructed interface IAeccSettingsTransformation
 	[Guid("E9320326-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
 	[ComImport()]
@@ -487,9 +456,7 @@ namespace Autodesk.AECC.Interop.Land
 			set;
 		}
 	}
-	// this ends the reconstructed interface IAeccSettingsTransformation
 
-	// this begins the reconstructed interface IAeccSettingsUnitZone
 	[Guid("E9320325-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
 	[ComImport()]
@@ -500,9 +467,7 @@ namespace Autodesk.AECC.Interop.Land
 		[ComConversionLoss]
 		AeccSettingsCoordinateSystem CoordinateSystem { get; }
 	}
-	// this ends the reconstructed interface IAeccSettingsUnitZone
 
-	// this begins the reconstructed interface IAeccSite
 	[Guid("E9320364-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
 	[ComImport()]
@@ -531,9 +496,7 @@ namespace Autodesk.AECC.Interop.Land
 		[ComConversionLoss]
 		AeccParcelSegments ParcelSegments { get; }
 	}
-	// this ends the reconstructed interface IAeccSite
 
-	// this begins the reconstructed interface IAeccSites
 	[DefaultMember("Item")]
 	[Guid("E9320365-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
@@ -550,9 +513,7 @@ namespace Autodesk.AECC.Interop.Land
 		[DispId(10050301)]
 		int Count { get; }
 	}
-	// this ends the reconstructed interface IAeccSites
 
-	// this begins the reconstructed interface IAeccUserDefinedProperties
 	[DefaultMember("Item")]
 	[Guid("E9320525-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
@@ -572,9 +533,7 @@ namespace Autodesk.AECC.Interop.Land
 			[In, MarshalAs(UnmanagedType.Struct)]
 			object Index);
 	}
-	// this ends the reconstructed interface IAeccUserDefinedProperties
 
-	// this begins the reconstructed interface IAeccUserDefinedProperty
 	[Guid("E9320524-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
 	[ComImport()]
@@ -607,9 +566,7 @@ namespace Autodesk.AECC.Interop.Land
 			set;
 		}
 	}
-	// this ends the reconstructed interface IAeccUserDefinedProperty
 
-	// this begins the reconstructed interface IAeccUserDefinedPropertyClassification
 	[Guid("E9320526-0087-4186-8DF9-3D5372B7DC57")]
 	[TypeIdentifier()]
 	[ComImport()]
@@ -624,5 +581,4 @@ namespace Autodesk.AECC.Interop.Land
 		[return: MarshalAs(UnmanagedType.BStr)]
 		get; }
 	}
-	// this ends the reconstructed interface IAeccUserDefinedPropertyClassification
 }
