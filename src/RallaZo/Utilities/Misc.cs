@@ -15,10 +15,9 @@ namespace RallaZo.Utilities
         /// <returns>True if numeric character</returns>
         public static bool IsNumeric(char c)
         {
-            int x = 0;
             // A one-character string parses only for '0' to '9'; signs, spaces and decimal points
             // return false.
-            return int.TryParse(new string(new char[] { c }), out x);
+            return int.TryParse(c.ToString(), out _);
         }
 
         /// <summary>
@@ -66,18 +65,9 @@ namespace RallaZo.Utilities
         /// <returns>double or NaN</returns>
         public static double ConvertToDouble(string value)
         {
-            double returnValue = double.NaN;
-
-            double retVal = double.NaN;
-
             // Parses with the current culture, so a decimal comma or point is read according to
             // the user's settings.
-            if (double.TryParse(value, out retVal))
-            {
-                returnValue = retVal;
-            }
-
-            return returnValue;
+            return double.TryParse(value, out double result) ? result : double.NaN;
         }
 
         /// <summary>
@@ -87,18 +77,9 @@ namespace RallaZo.Utilities
         /// <returns>Integer or 0</returns>
         public static int ConvertToInt(string value)
         {
-            int returnValue = 0;
-
-            int retVal = 0;
-
             // Null, blank, decimal or out-of-range text all give 0, so a real 0 cannot be told
             // apart from a failure.
-            if (int.TryParse(value, out retVal))
-            {
-                returnValue = retVal;
-            }
-
-            return returnValue;
+            return int.TryParse(value, out int result) ? result : 0;
         }
 
         /// <summary>
