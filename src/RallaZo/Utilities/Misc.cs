@@ -33,19 +33,19 @@ namespace RallaZo.Utilities
 
             List<char> chars = new List<char>();
 
-            bool numberFound = false;
+            bool nonNumericFound = false;
             // Walks from the end. Once the first non-digit is seen, every earlier character is
             // kept, even digits.
             foreach (char c in value.ToCharArray().Reverse())
             {
                 // "AB12C3" gives "AB12C"; "123" gives an empty string because no non-digit is ever
                 // found.
-                if (!numberFound && !IsNumeric(c))
+                if (!nonNumericFound && !IsNumeric(c))
                 {
-                    numberFound = true;
+                    nonNumericFound = true;
                 }
 
-                if (numberFound)
+                if (nonNumericFound)
                 {
                     chars.Add(c);
                 }
